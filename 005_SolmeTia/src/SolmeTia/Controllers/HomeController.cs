@@ -1,0 +1,188 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Web;
+using System.Web.Mvc;
+using System.Web.Security;
+using SolmeTia.TELROMEXServiceReference1;
+using SolmeTia.TestPTTWCF;
+
+namespace SolmeTia.Controllers
+{
+    public class HomeController : Controller
+    {
+
+        public ActionResult Index()
+        {
+
+            InfoServiceClient client = new InfoServiceClient();
+            return View();
+        }
+
+        [HttpGet]
+        public ActionResult StartTest()
+        {
+            return View();
+        }
+
+        public ActionResult StartTestM()
+        {
+            TestInfoServiceClient client = new TestInfoServiceClient();
+            client.startTest();
+            return View("Index");
+        }
+
+
+
+        public ActionResult ListStations(int? id) {
+
+            StationListItem[] lines = null;
+
+            InfoServiceClient client = new InfoServiceClient();
+
+            //if this method was called using the actionlink with the integer as a last part of URL we get into if
+            if (id != null)
+            {
+                lines = client.ListStations(id.Value, "V");
+
+            }
+            else
+            {
+                lines = null;
+            }
+
+
+            ViewData["VID"] = id;
+            InfoServiceClient client1 = new InfoServiceClient();
+            ViewData["lines"] = new SelectList(client1.GetLinesWithType());
+
+            return View(lines);
+        }
+
+        [HttpPost]
+        public ActionResult LogIn(string UserName, string Password)
+        {
+            bool validUser = Membership.ValidateUser(UserName, Password);
+
+            if (validUser)
+            {
+                FormsAuthentication.SetAuthCookie(UserName, false);
+                return Redirect("Index");
+            }
+            else
+            {
+                ViewData["msg"] = "Invalid Username and/or Password";
+                return View("SignIn");
+            }
+        }
+
+        public ActionResult SignIn()
+        {
+            return View();
+        }
+
+
+        public ActionResult SignOut()
+        {
+            FormsAuthentication.SignOut();
+            return Redirect("Index");
+        }
+
+        public ActionResult Register()
+        {
+            return View();
+        }
+
+        public ActionResult RegisterPost(string UserName, string Password, string Email)
+        {
+            try
+            {
+                MembershipUser newUser = Membership.CreateUser(UserName, Password, Email);
+                ViewData["msg"] = "You are registered, please log in";
+                return View("SignIn");
+            }
+            catch (Exception ex)
+            {
+                ViewData["errorMsg"] = ex.Message;
+                return View("Register");
+            }
+            
+        }
+
+        [Authorize]
+        public ActionResult AddNewLine()
+        {
+            return View();
+        }
+
+        public ActionResult About()
+        {
+            return View();
+        }
+
+        public ActionResult SaveNewLine() {
+
+            int stationNumber = 0;
+            List<StationListItem> stations = new List<StationListItem>();
+
+            InfoServiceClient client = new InfoServiceClient();
+
+
+            try
+            {
+
+                // Circle throw all keys in Request.Form collection
+                // Only keys with name input + xx(where xx is number) are selected (stations in our case)
+                // Name are stored in array by order how they are added
+                foreach (var key in Request.Form.Keys)
+                {
+                    string strKey = key.ToString();
+                    if (strKey.StartsWith("input"))
+                    {
+                        string latitude = Request.Form["latitude" + stationNumber.ToString()].ToString();
+                        latitude = latitude.Replace('.', ',');
+                        string longitude = Request.Form["longitude" + stationNumber.ToString()].ToString();
+                        longitude = longitude.Replace('.', ',');
+
+                        if (latitude.Length > 5)
+                        {
+                            latitude = latitude.Substring(0, 5);
+                        }
+
+                        if (longitude.Length > 5)
+                        {
+                            longitude = longitude.Substring(0, 5);
+                        }
+
+                        stations.Add(new StationListItem()
+                        {
+                            StationName = Request.Form["input" + stationNumber.ToString()],
+                            Latitude = float.Parse(latitude),
+                            Longiture = float.Parse(longitude),
+                            Snumber = stationNumber
+                        });
+                        stationNumber++;
+                    }
+                }
+
+                int lineNumber = Convert.ToInt32(Request.Form["LineNumber"]);
+                string forwardRes = Request.Form["CategoryId"];
+
+                client.addNewLine(stations.ToArray(), lineNumber, forwardRes);
+                ViewData["AddLineMsg"] = "Line saved!";
+
+                return View("AddNewLine");
+
+            }
+            catch (Exception)
+            {
+
+                ViewData["AddLineMsg"] = "Wrong Input";
+                return View("AddNewLine");
+            }
+
+        }
+
+
+    }
+}
