@@ -13,5 +13,12 @@ namespace SolmeTia
 
             RegisterRoutes(RouteTable.Routes);
         }
+
+        public static void RegisterRoutes(RouteCollection routes)
+        {
+            // The id is the last part of the URL, as in /Home/ListStations/6.
+            routes.MapRoute("Default", "{controller}/{action}/{id}",
+                new { controller = "Home", action = "Index", id = UrlParameter.Optional });
+        }
     }
 }

@@ -1,0 +1,1 @@
+<%@ Application Inherits="SolmeTia.MvcApplication" Language="C#" %>
