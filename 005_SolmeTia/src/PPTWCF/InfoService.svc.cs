@@ -189,7 +189,7 @@ namespace PPTWCF
                 bigger = stationLess.Snumber;
             }
 
-            IEnumerable<StationListItem> ListofStepsBetweenAct2Last = VehiclesStations.Where(item => (item.Snumber >= less && item.Snumber < bigger));
+            IEnumerable<StationListItem> ListofStepsBetweenAct2Last = VehiclesStations.Where(item => (item.Snumber > less && item.Snumber <= bigger));
 
             int sumOfAllTimeGoesbefore = 0;
             foreach (StationListItem item in ListofStepsBetweenAct2Last)
