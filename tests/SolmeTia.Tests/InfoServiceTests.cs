@@ -66,6 +66,7 @@ namespace SolmeTia.Tests
             Assert.Equal(new[] { "Deak", "Astoria" }, line9.Select(s => s.StationName));
             Assert.Equal(line6[2].StationID, line9[0].StationID);
             Assert.Equal(47.4979f, line9[0].Latitude);
+            Assert.Null(service.ListStations(9, "V"));
         }
 
         [Fact]
@@ -114,6 +115,7 @@ namespace SolmeTia.Tests
             Assert.Equal(6, reported.VehicleNumber);
             Assert.Equal("User ID can not be null", Assert.Throws<Exception>(() => service.InsertNewPosition(6, "V", null, 47.48f, 19.05f)).Message);
             Assert.Equal("Not on the Line!", Assert.Throws<Exception>(() => service.InsertNewPosition(6, "V", "tracker", 49f, 19.05f)).Message);
+            Assert.Equal("Not on the Line!", Assert.Throws<Exception>(() => service.InsertNewPosition(7, "V", "tracker", 47.48f, 19.05f)).Message);
         }
 
         [Fact]
@@ -128,6 +130,11 @@ namespace SolmeTia.Tests
             // Back from Kalvin to Moricz in 40 s: the same leg, (30 + 40) / 2.
             service.InsertNewPosition(6, "V", "tracker", 47.4895f, 19.0617f);
             service.updateTimeFromTheLastStationColumn(47.4772f, 19.0472f, DateTime.Now.AddSeconds(40.5), "tracker", 6, "V");
+            Assert.Equal(new[] { 0, 35, 0 }, service.ListStations(6, "V").Select(s => s.TimeFromTheLastStation));
+
+            // Twice at Kalvin, 20 s apart: waiting at a station is no travel time.
+            service.InsertNewPosition(6, "V", "tracker", 47.4895f, 19.0617f);
+            service.updateTimeFromTheLastStationColumn(47.4895f, 19.0617f, DateTime.Now.AddSeconds(20.5), "tracker", 6, "V");
             Assert.Equal(new[] { 0, 35, 0 }, service.ListStations(6, "V").Select(s => s.TimeFromTheLastStation));
         }
 
@@ -165,6 +172,10 @@ namespace SolmeTia.Tests
             Assert.Equal(300, service.getTimeFromStation(6, "V", 47.4979f, 19.0541f));
             // You at Kalvin: only the leg to Kalvin.
             Assert.Equal(100, service.getTimeFromStation(6, "V", 47.4895f, 19.0617f));
+            // A bus of line 6 "B" at Kalvin, nearer to you, is no vehicle of line 6 "V".
+            service.addNewLine(new[] { Station("Kalvin", 0, 0f, 0f) }.ToList(), 6, "B");
+            service.InsertNewPosition(6, "B", "bus", 47.4895f, 19.0617f);
+            Assert.Equal(300, service.getTimeFromStation(6, "V", 47.4979f, 19.0541f));
         }
     }
 }

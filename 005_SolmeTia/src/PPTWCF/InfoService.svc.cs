@@ -41,7 +41,7 @@ namespace PPTWCF
             List<StationListItem> stationsLine = ListStations(VNumber, Vtype);
             bool OnLine = false;
 
-            foreach (StationListItem item in stationsLine)
+            foreach (StationListItem item in stationsLine ?? new List<StationListItem>())
             {
                 float eucledianDistance = GetEucledianDistance(item.Longiture, item.Latitude, lon, lan);
                 if (eucledianDistance < 1)
@@ -137,7 +137,7 @@ namespace PPTWCF
         {
             var query = ents.Vehicles.Where(item => item.number == Vname && item.vtype == Vtype);
 
-            int? result = query.First().id;
+            int? result = query.Select(item => (int?)item.id).FirstOrDefault();
             if (result.HasValue)
                 return result.Value;
             return null;
@@ -146,7 +146,7 @@ namespace PPTWCF
 
         public int getTimeFromStation(int vNumber, string vType, float lat, float lon)
         {
-            var query = ents.ActualPos.Where(item => item.vehicleNumber == vNumber).GroupBy(item => item.userID);
+            var query = ents.ActualPos.Where(item => item.vehicleNumber == vNumber && item.vtype == vType).GroupBy(item => item.userID);
             List<ActualPos> lastPosList = new List<ActualPos>();
 
             if (query.Count() == 0)
@@ -303,7 +303,7 @@ namespace PPTWCF
                     intit1 += inttime;
                     result.timeFromTheLastInSeconds = intit1/2 ;
                 }
-                else
+                else if (ActStationInTravel.Stationnumber < LastStationinTravel.Stationnumber)
                 {
                     Travel result = ents.Travels.Where(item => item.vehicleId == LastStationinTravel.vehicleId && item.stationId == LastStationinTravel.stationId && item.Stationnumber == LastStationinTravel.Stationnumber).First();
                     var intit1 = result.timeFromTheLastInSeconds;
