@@ -150,7 +150,7 @@ namespace PPTWCF
             // Next(2) returns 0 or 1, so this branch runs in about half of the threads.
             if (rnd.Next(2)==1)
             {
-                List<hh> tmp = iter;
+                List<hh> tmp = new List<hh>();
                 for (int i=iter.Count; i>0; i--)
                 {
                     tmp.Add(iter[i-1]);
