@@ -22,9 +22,14 @@ namespace SolmeTia.Tests
 
         private readonly InfoService service;
 
-        public InfoServiceTests()
+        internal static void UseAppConfig()
         {
             configSystemField.SetValue(null, appConfigSystem);
+        }
+
+        public InfoServiceTests()
+        {
+            UseAppConfig();
             string folder = Path.Combine(Path.GetTempPath(), "solmetia-tests", Guid.NewGuid().ToString());
             Directory.CreateDirectory(folder);
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);

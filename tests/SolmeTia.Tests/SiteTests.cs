@@ -1,8 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Threading;
+using System.Web;
+using System.Web.Mvc;
+using System.Web.Routing;
+using SolmeTia.Controllers;
 using SolmeTia.TELROMEXServiceReference1;
 using Xunit;
 
@@ -91,21 +98,81 @@ namespace SolmeTia.Tests
         [Fact]
         public void AddNewLineForMembersSavesTheLineOrSaysWrongInput()
         {
+            int number = NewLineNumber();
+            // A station keeps the position it was first saved with, so this one is new.
+            string blaha = "Blaha Lujza ter " + number;
+            string[] form = { "LineNumber", number.ToString(), "CategoryId", "V",
+                "input0", "Astoria", "latitude0", "47.4935", "longitude0", "19.0611",
+                "input1", blaha, "latitude1", "47.4965", "longitude1", "19.0704" };
             Assert.Contains("<h1>Sign in</h1>", Get("/Home/AddNewLine"));
+            Assert.Contains("<h1>Sign in</h1>", Post("/Home/SaveNewLine", form));
+            Assert.DoesNotContain(number + " V", application.Info().GetLinesWithType());
             Register();
             Post("/Home/LogIn", "UserName", name, "Password", "secret!1");
             Assert.Contains("<h1>New line</h1>", Get("/Home/AddNewLine"));
 
-            int number = NewLineNumber();
-            Assert.Contains("Line saved!", Post("/Home/SaveNewLine", "LineNumber", number.ToString(), "CategoryId", "V",
-                "input0", "Astoria", "latitude0", "47.4935", "longitude0", "19.0611",
-                "input1", "Blaha Lujza ter", "latitude1", "47.4965", "longitude1", "19.0704"));
+            Assert.Contains("Line saved!", Post("/Home/SaveNewLine", form));
             StationListItem[] stations = application.Info().ListStations(number, "V");
-            Assert.Equal(new[] { "Astoria", "Blaha Lujza ter" }, stations.Select(s => s.StationName));
-            Assert.Equal(47.49f, stations[1].Latitude);
+            Assert.Equal(new[] { "Astoria", blaha }, stations.Select(s => s.StationName));
+            Assert.Equal(47.4965f, stations[1].Latitude);
 
             Assert.Contains("Wrong Input", Post("/Home/SaveNewLine", "LineNumber", NewLineNumber().ToString(), "CategoryId", "V",
                 "input0", "Nowhere", "latitude0", "north", "longitude0", "19.0611"));
+        }
+
+        // HomeController in this process, on a server whose culture writes 47.4935 with a dot.
+        [Fact]
+        public void SaveNewLineReadsCoordinatesWhateverTheServersCulture()
+        {
+            InfoServiceTests.UseAppConfig();
+            int number = NewLineNumber();
+            var controller = new HomeController();
+            controller.ControllerContext = new ControllerContext(new FormContext(new NameValueCollection { { "LineNumber", number.ToString() },
+                { "CategoryId", "V" }, { "input0", "Deak ter " + number }, { "latitude0", "47.4935" }, { "longitude0", "19,0611" } }), new RouteData(), controller);
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("en-US");
+            try
+            {
+                controller.SaveNewLine();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal("Line saved!", controller.ViewData["AddLineMsg"]);
+            StationListItem station = application.Info().ListStations(number, "V").Single();
+            Assert.Equal(47.4935f, station.Latitude);
+            Assert.Equal(19.0611f, station.Longiture);
+        }
+
+        private class FormContext : HttpContextBase
+        {
+            private readonly HttpRequestBase request;
+
+            public FormContext(NameValueCollection form)
+            {
+                request = new FormRequest(form);
+            }
+
+            public override HttpRequestBase Request
+            {
+                get { return request; }
+            }
+        }
+
+        private class FormRequest : HttpRequestBase
+        {
+            private readonly NameValueCollection form;
+
+            public FormRequest(NameValueCollection form)
+            {
+                this.form = form;
+            }
+
+            public override NameValueCollection Form
+            {
+                get { return form; }
+            }
         }
 
         [Fact]

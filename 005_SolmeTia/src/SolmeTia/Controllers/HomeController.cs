@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
@@ -120,6 +121,7 @@ namespace SolmeTia.Controllers
             return View();
         }
 
+        [Authorize]
         public ActionResult SaveNewLine() {
 
             int stationNumber = 0;
@@ -144,21 +146,11 @@ namespace SolmeTia.Controllers
                         string longitude = Request.Form["longitude" + stationNumber.ToString()].ToString();
                         longitude = longitude.Replace('.', ',');
 
-                        if (latitude.Length > 5)
-                        {
-                            latitude = latitude.Substring(0, 5);
-                        }
-
-                        if (longitude.Length > 5)
-                        {
-                            longitude = longitude.Substring(0, 5);
-                        }
-
                         stations.Add(new StationListItem()
                         {
                             StationName = Request.Form["input" + stationNumber.ToString()],
-                            Latitude = float.Parse(latitude),
-                            Longiture = float.Parse(longitude),
+                            Latitude = float.Parse(latitude, CultureInfo.GetCultureInfo("hu-HU")),
+                            Longiture = float.Parse(longitude, CultureInfo.GetCultureInfo("hu-HU")),
                             Snumber = stationNumber
                         });
                         stationNumber++;
