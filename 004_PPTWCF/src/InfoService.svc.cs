@@ -134,7 +134,7 @@ namespace PPTWCF
                                          where item.number == Vname
                                          select item;
 
-            int? id = result.First().id;
+            int? id = result.Select(item => (int?)item.id).FirstOrDefault();
 
             if (id != null) return id;
 
@@ -199,7 +199,7 @@ namespace PPTWCF
                 bigger = actStation.Snumber;
             }
 
-            IEnumerable<StationListItem> stationsFilter = trainList.Where(item => item.Snumber >= less && item.Snumber < bigger);
+            IEnumerable<StationListItem> stationsFilter = trainList.Where(item => item.Snumber > less && item.Snumber <= bigger);
 
             int sum = 0;
             foreach (StationListItem sations in stationsFilter)
@@ -327,7 +327,7 @@ namespace PPTWCF
                     nextStation.timeFromTheLastInSeconds = (nextStation.timeFromTheLastInSeconds + (int)insertTime.Subtract((DateTime)actItem.insertTime).TotalSeconds) / 2;
 
                 }
-                else
+                else if (ActStationInTravel.Stationnumber < LastStationinTravel.Stationnumber)
                 {
                     Travel nextStation = (from item in ents.Travels
                                           where item.vehicleId == LastStationinTravel.vehicleId &&
