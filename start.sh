@@ -9,8 +9,8 @@ cd "$(dirname "$0")"
 SERVICE_PORT=${SERVICE_PORT:-8081}
 SITE_PORT=${SITE_PORT:-8080}
 run=$PWD/.run
-service=$PWD/005_SolmeTia/src/PPTWCF
-site=$PWD/005_SolmeTia/src/SolmeTia
+service=$PWD/PPTWCF
+site=$PWD/SolmeTia
 
 stop() {
     for pid in "$run"/*.pid; do
