@@ -89,7 +89,7 @@ namespace PPTWCF
                     Snumber = trav.Stationnumber,
                     Longiture = stion.longitude,
                     Latitude = stion.latitude,
-                    TimeFromTheLastStation = (trav.timeFromTheLastInSeconds.Value),
+                    TimeFromTheLastStation = trav.timeFromTheLastInSeconds.Value,
                     StationID = stion.id
                 };
             return query.ToList();
@@ -97,7 +97,7 @@ namespace PPTWCF
 
         public List<int> GetLinesByType(string type)
         {
-            var query = ents.Vehicles.Where(item => item.vtype == type).Select(item => item.number);;
+            var query = ents.Vehicles.Where(item => item.vtype == type).Select(item => item.number);
             return query.ToList();
         }
 
@@ -126,22 +126,18 @@ namespace PPTWCF
         public string GetID(float lat, float lon)
         {
             //kilistázzuk a pozicíókat 
-            List<ActualPos> VVtypes = ents.ActualPos.Select(vs => vs).ToList();
+            List<ActualPos> positions = ents.ActualPos.ToList();
             //és meg a dátumot e
-            DateTime before1Min = DateTime.Now.AddSeconds(-2);
-            IEnumerable<ActualPos> GetAllbefore4min = VVtypes.Where(item => (GetEucledianDistance(lon, lat, item.longitude, item.latitude) == 0 && item.insertTime.Value.CompareTo(before1Min) > 0));
-            if (GetAllbefore4min.Count() == 0) return Guid.NewGuid().ToString(); else return null;
+            DateTime before2Sec = DateTime.Now.AddSeconds(-2);
+            IEnumerable<ActualPos> recentAtThisPoint = positions.Where(item => (GetEucledianDistance(lon, lat, item.longitude, item.latitude) == 0 && item.insertTime.Value.CompareTo(before2Sec) > 0));
+            if (recentAtThisPoint.Count() == 0) return Guid.NewGuid().ToString(); else return null;
         }
 
         private int? GetIDOfVehicle(int Vname, string Vtype)
         {
             var query = ents.Vehicles.Where(item => item.number == Vname && item.vtype == Vtype);
 
-            int? result = query.Select(item => (int?)item.id).FirstOrDefault();
-            if (result.HasValue)
-                return result.Value;
-            return null;
-
+            return query.Select(item => (int?)item.id).FirstOrDefault();
         }
 
         public int getTimeFromStation(int vNumber, string vType, float lat, float lon)
@@ -160,33 +156,33 @@ namespace PPTWCF
             }
 
             //kivaszszuk az utolsó pozikat mindneki keressük meg aki a legközelebb van hozzánk és ezáltal mind ezaz id lesz
-            IEnumerable<ActualPos> usedVehicels = lastPosList
+            IEnumerable<ActualPos> usedVehicles = lastPosList
                                                     .Select(item => new { item, ed = GetEucledianDistance(item.longitude, item.latitude, lat, lon) })
                                                     .OrderBy(ed => ed.ed)
                                                     .Select(ed => ed.item);
 
             //kiszámoljuk a legközelebbi 2 megállót
-            float Lat = usedVehicels.First().latitude;
-            float Lon = usedVehicels.First().longitude;
+            float vehicleLat = usedVehicles.First().latitude;
+            float vehicleLon = usedVehicles.First().longitude;
 
 
             var VehiclesStations = ListStations(vNumber, vType);
 
-            var stationLess = VehiclesStations.Select(item => new { item, dist = GetEucledianDistance(item.Longiture, item.Latitude, Lon, Lat) }).OrderBy(dist => dist.dist).Select(item => item.item).First();
-            var stationBigger = VehiclesStations.Select(item => new { item, distance = GetEucledianDistance(lon, lat, item.Longiture, item.Latitude) }).OrderBy(distance => distance.distance).Select(item => item.item).First();
+            var vehicleStation = VehiclesStations.Select(item => new { item, dist = GetEucledianDistance(item.Longiture, item.Latitude, vehicleLon, vehicleLat) }).OrderBy(dist => dist.dist).Select(item => item.item).First();
+            var yourStation = VehiclesStations.Select(item => new { item, distance = GetEucledianDistance(lon, lat, item.Longiture, item.Latitude) }).OrderBy(distance => distance.distance).Select(item => item.item).First();
 
             int less;
             int bigger;
 
-            if (stationLess.Snumber < stationBigger.Snumber)
+            if (vehicleStation.Snumber < yourStation.Snumber)
             {
-                less = stationLess.Snumber;
-                bigger = stationBigger.Snumber;
+                less = vehicleStation.Snumber;
+                bigger = yourStation.Snumber;
             }
             else
             {
-                less = stationBigger.Snumber;
-                bigger = stationLess.Snumber;
+                less = yourStation.Snumber;
+                bigger = vehicleStation.Snumber;
             }
 
             IEnumerable<StationListItem> ListofStepsBetweenAct2Last = VehiclesStations.Where(item => (item.Snumber > less && item.Snumber <= bigger));
@@ -208,10 +204,10 @@ namespace PPTWCF
         public List<Position> getAllVehiclePositions()
         {
             //kilistázzuk a pozicíókat 
-            List<Position> VVtypes = new List<Position>();
+            List<Position> positions = new List<Position>();
 
             RemoveOlderThen4Min();
-            var query = ents.ActualPos.GroupBy(item => item.userID); ;
+            var query = ents.ActualPos.GroupBy(item => item.userID);
 
             if (query.Count() == 0)
                 return null;
@@ -219,43 +215,37 @@ namespace PPTWCF
             {
 
                 ActualPos lastpos = g.OrderBy(pos => pos.insertTime).Last();
-                VVtypes.Add(new Position() { Latitude = lastpos.latitude, Longitude = lastpos.longitude, VehicleNumber = lastpos.vehicleNumber });
+                positions.Add(new Position() { Latitude = lastpos.latitude, Longitude = lastpos.longitude, VehicleNumber = lastpos.vehicleNumber });
 
             }
 
 
-            return VVtypes;
+            return positions;
         }
         public List<int> GetLines()
         {
-            var VVtypes = ents.Vehicles.Select(item => item.number).ToList();
-            return VVtypes;
+            return ents.Vehicles.Select(item => item.number).ToList();
         }
         public List<string> GetLinesWithType()
         {
-            List<string> query = new List<string>();
-            var vehicles = ents.Vehicles.Select(item => item);
-            foreach (var vehicle in vehicles)
+            List<string> lines = new List<string>();
+            foreach (var vehicle in ents.Vehicles)
             {
-                string resutl = vehicle.number+ " "+ vehicle.vtype;
-                query.Add(resutl);
+                lines.Add(vehicle.number+ " "+ vehicle.vtype);
             }
 
-            return query;
+            return lines;
 
         }
 
         protected float GetEucledianDistance(float pos1lon, float pos1lat, float pos2lon, float pos2lat)
         {
-            float result = -1;
-            result = (float)Math.Sqrt(Math.Pow(pos2lat - pos1lat, 2) + Math.Pow(pos2lon - pos1lon, 2));
-            return result;
+            return (float)Math.Sqrt(Math.Pow(pos2lat - pos1lat, 2) + Math.Pow(pos2lon - pos1lon, 2));
         }
 
         public void updateTimeFromTheLastStationColumn(float NewLatitude, float NewLongitude, DateTime insertTime, string guid, int vNumber, string Vtype)
         {
-            string debug = "";
-            var AllStation = ents.Stations.Select(item => item).ToList();
+            var AllStation = ents.Stations.ToList();
             //kiszámoljuk hogy hanyadik megállóban vagyunk
             var stationResult = AllStation.Where(item => isInThatPosition(item.latitude, item.longitude, NewLatitude, NewLongitude));
             if (stationResult.Count() == 0) return;
@@ -268,10 +258,10 @@ namespace PPTWCF
             ActualPos lastpos = null;
             foreach (ActualPos pos in Listofpos)
             {
-                var lastResutl = AllStation.Where(stat => isInThatPosition(pos.latitude, pos.longitude, stat.latitude, stat.longitude));
-                if (lastResutl.Count() == 1)
+                var lastResult = AllStation.Where(stat => isInThatPosition(pos.latitude, pos.longitude, stat.latitude, stat.longitude));
+                if (lastResult.Count() == 1)
                 {
-                    lastStation = lastResutl.First();
+                    lastStation = lastResult.First();
                     lastpos = pos;
                 }
             }
@@ -287,31 +277,20 @@ namespace PPTWCF
 
 
 
-                var AllTravel = ents.Travels.Select(item => item).ToList();
+                var AllTravel = ents.Travels.ToList();
                 //kivesszük az utazásokból a megállókhoz tartozó riekordokta
 
                 Travel ActStationInTravel = AllTravel.Where(item => item.stationId == actStation.id && item.vehicleId == GetIDOfVehicle(vNumber, Vtype)).First();
                 Travel LastStationinTravel = AllTravel.Where(item => (item.stationId == lastStation.id && item.vehicleId == GetIDOfVehicle(vNumber, Vtype))).First();
-                 debug = ActStationInTravel.Stationnumber + " " + LastStationinTravel.Stationnumber;
                 if (ActStationInTravel.Stationnumber > LastStationinTravel.Stationnumber)
                 {
                    Travel result = ents.Travels.Where(item => item.vehicleId == ActStationInTravel.vehicleId && item.stationId == ActStationInTravel.stationId && item.Stationnumber == ActStationInTravel.Stationnumber).First();
-                   var intit1 = result.timeFromTheLastInSeconds;
-                    var intit2 = lastpos.insertTime.Value;
-                    var time = insertTime.Subtract(intit2);
-                    int inttime = (int) time.TotalSeconds;
-                    intit1 += inttime;
-                    result.timeFromTheLastInSeconds = intit1/2 ;
+                   result.timeFromTheLastInSeconds = (result.timeFromTheLastInSeconds + (int)insertTime.Subtract(lastpos.insertTime.Value).TotalSeconds) / 2;
                 }
                 else if (ActStationInTravel.Stationnumber < LastStationinTravel.Stationnumber)
                 {
                     Travel result = ents.Travels.Where(item => item.vehicleId == LastStationinTravel.vehicleId && item.stationId == LastStationinTravel.stationId && item.Stationnumber == LastStationinTravel.Stationnumber).First();
-                    var intit1 = result.timeFromTheLastInSeconds;
-                    var intit2 = lastpos.insertTime.Value;
-                    var time = insertTime.Subtract(intit2);
-                    int inttime = (int)time.TotalSeconds;
-                    intit1 += inttime;
-                    result.timeFromTheLastInSeconds = intit1 / 2;
+                    result.timeFromTheLastInSeconds = (result.timeFromTheLastInSeconds + (int)insertTime.Subtract(lastpos.insertTime.Value).TotalSeconds) / 2;
                 }
                 
                 
