@@ -51,7 +51,7 @@ namespace PPTWCF
         /// One route point. A float keeps about 7 significant digits, so near 47 degrees one step
         /// is about 3.8e-6 degrees.
         /// </summary>
-        private class hh
+        private class RoutePoint
         {
             private float _lat;
             public float Lat
@@ -67,7 +67,7 @@ namespace PPTWCF
                 set { _lon = value; }
             }
 
-            public hh(float lat, float lon)
+            public RoutePoint(float lat, float lon)
             {
                 this.Lat = lat;
                 this.Lon = lon;
@@ -78,61 +78,61 @@ namespace PPTWCF
         /// Builds a new list on every call, so a thread may change its copy without touching the
         /// others. The 51 points are in route order and are reported in list order.
         /// </summary>
-        private List<hh> getList()
+        private List<RoutePoint> getList()
         {
-            return new List<hh>
+            return new List<RoutePoint>
             {
-                new hh(47.477230f, 19.047170f),
-                new hh(47.476680f, 19.050980f),
-                new hh(47.475830f, 19.054090f),
-                new hh(47.476116f, 19.057610f),
-                new hh(47.476940f, 19.059610f),
-                new hh(47.478380f, 19.062374f),
-                new hh(47.479492f, 19.064585f),
-                new hh(47.480350f, 19.067020f),
-                new hh(47.481320f, 19.067802f),
-                new hh(47.482117f, 19.068466f),
-                new hh(47.482540f, 19.068790f),
-                new hh(47.483932f, 19.069197f),
-                new hh(47.485790f, 19.070150f),
-                new hh(47.487354f, 19.070356f),
-                new hh(47.488950f, 19.070614f),
-                new hh(47.489310f, 19.071390f),
-                new hh(47.490704f, 19.070871f),
-                new hh(47.491950f, 19.070892f),
-                new hh(47.493090f, 19.071930f),
-                new hh(47.494070f, 19.070934f),
-                new hh(47.495600f, 19.070679f),
-                new hh(47.496300f, 19.069610f),
-                new hh(47.498344f, 19.070099f),
-                new hh(47.499344f, 19.069540f),
-                new hh(47.499770f, 19.067530f),
-                new hh(47.501316f, 19.067823f),
-                new hh(47.502430f, 19.066729f),
-                new hh(47.502340f, 19.063430f),
-                new hh(47.503895f, 19.065056f),
-                new hh(47.504635f, 19.064241f),
-                new hh(47.505520f, 19.063690f),
-                new hh(47.506430f, 19.061687f),
-                new hh(47.507927f, 19.059563f),
-                new hh(47.509144f, 19.057760f),
-                new hh(47.509940f, 19.056640f),
-                new hh(47.511200f, 19.053620f),
-                new hh(47.512115f, 19.051151f),
-                new hh(47.512825f, 19.049091f),
-                new hh(47.513380f, 19.046830f),
-                new hh(47.513996f, 19.045572f),
-                new hh(47.514824f, 19.043255f),
-                new hh(47.514710f, 19.040422f),
-                new hh(47.515370f, 19.039510f),
-                new hh(47.514620f, 19.036774f),
-                new hh(47.513100f, 19.034864f),
-                new hh(47.512040f, 19.033030f),
-                new hh(47.510677f, 19.031046f),
-                new hh(47.509724f, 19.028814f),
-                new hh(47.507850f, 19.026780f),
-                new hh(47.507824f, 19.026240f),
-                new hh(47.506940f, 19.024800f)
+                new RoutePoint(47.477230f, 19.047170f),
+                new RoutePoint(47.476680f, 19.050980f),
+                new RoutePoint(47.475830f, 19.054090f),
+                new RoutePoint(47.476116f, 19.057610f),
+                new RoutePoint(47.476940f, 19.059610f),
+                new RoutePoint(47.478380f, 19.062374f),
+                new RoutePoint(47.479492f, 19.064585f),
+                new RoutePoint(47.480350f, 19.067020f),
+                new RoutePoint(47.481320f, 19.067802f),
+                new RoutePoint(47.482117f, 19.068466f),
+                new RoutePoint(47.482540f, 19.068790f),
+                new RoutePoint(47.483932f, 19.069197f),
+                new RoutePoint(47.485790f, 19.070150f),
+                new RoutePoint(47.487354f, 19.070356f),
+                new RoutePoint(47.488950f, 19.070614f),
+                new RoutePoint(47.489310f, 19.071390f),
+                new RoutePoint(47.490704f, 19.070871f),
+                new RoutePoint(47.491950f, 19.070892f),
+                new RoutePoint(47.493090f, 19.071930f),
+                new RoutePoint(47.494070f, 19.070934f),
+                new RoutePoint(47.495600f, 19.070679f),
+                new RoutePoint(47.496300f, 19.069610f),
+                new RoutePoint(47.498344f, 19.070099f),
+                new RoutePoint(47.499344f, 19.069540f),
+                new RoutePoint(47.499770f, 19.067530f),
+                new RoutePoint(47.501316f, 19.067823f),
+                new RoutePoint(47.502430f, 19.066729f),
+                new RoutePoint(47.502340f, 19.063430f),
+                new RoutePoint(47.503895f, 19.065056f),
+                new RoutePoint(47.504635f, 19.064241f),
+                new RoutePoint(47.505520f, 19.063690f),
+                new RoutePoint(47.506430f, 19.061687f),
+                new RoutePoint(47.507927f, 19.059563f),
+                new RoutePoint(47.509144f, 19.057760f),
+                new RoutePoint(47.509940f, 19.056640f),
+                new RoutePoint(47.511200f, 19.053620f),
+                new RoutePoint(47.512115f, 19.051151f),
+                new RoutePoint(47.512825f, 19.049091f),
+                new RoutePoint(47.513380f, 19.046830f),
+                new RoutePoint(47.513996f, 19.045572f),
+                new RoutePoint(47.514824f, 19.043255f),
+                new RoutePoint(47.514710f, 19.040422f),
+                new RoutePoint(47.515370f, 19.039510f),
+                new RoutePoint(47.514620f, 19.036774f),
+                new RoutePoint(47.513100f, 19.034864f),
+                new RoutePoint(47.512040f, 19.033030f),
+                new RoutePoint(47.510677f, 19.031046f),
+                new RoutePoint(47.509724f, 19.028814f),
+                new RoutePoint(47.507850f, 19.026780f),
+                new RoutePoint(47.507824f, 19.026240f),
+                new RoutePoint(47.506940f, 19.024800f)
             };
         }
         
@@ -146,18 +146,18 @@ namespace PPTWCF
             InfoService IS = new InfoService();
             Random rnd = new Random();
             string id = IS.GetID(41.477230f, 16.047170f);
-            List<hh> iter = getList();
+            List<RoutePoint> iter = getList();
             // Next(2) returns 0 or 1, so this branch runs in about half of the threads.
             if (rnd.Next(2)==1)
             {
-                List<hh> tmp = new List<hh>();
+                List<RoutePoint> tmp = new List<RoutePoint>();
                 for (int i=iter.Count; i>0; i--)
                 {
                     tmp.Add(iter[i-1]);
                 }
                 iter = tmp;
             }
-            foreach (hh act in iter)
+            foreach (RoutePoint act in iter)
             {
                 IS.InsertNewPosition(6, "V", id, act.Lat, act.Lon);
                 // Next(4000) returns 0 to 3999, so reports are sent 2000 to 5999 ms apart.

@@ -141,60 +141,60 @@ namespace PPTWCF
         /// Builds a new list on every call, so each vehicle gets its own copy and can append its
         /// return leg without affecting the others.
         /// </summary>
-        private List<hh> getList()
+        private List<RoutePoint> getList()
         {
-            List<hh> h1 = new List<hh>();
-            hh h2 = new hh(47.47723f, 19.04717f);
-            hh h3 = new hh(47.47668f, 19.05098f);
-            hh h4 = new hh(47.47583f, 19.05409f);
-            hh h5 = new hh(47.476116f, 19.05761f);
-            hh h6 = new hh(47.47694f, 19.05961f);
-            hh h7 = new hh(47.47838f, 19.062374f);
-            hh h8 = new hh(47.479492f, 19.064585f);
-            hh h9 = new hh(47.48035f, 19.06702f);
-            hh h10 = new hh(47.48132f, 19.067802f);
-            hh h11 = new hh(47.482117f, 19.068466f);
-            hh h12 = new hh(47.48254f, 19.06879f);
-            hh h13 = new hh(47.483932f, 19.069197f);
-            hh h14 = new hh(47.48579f, 19.07015f);
-            hh h15 = new hh(47.487354f, 19.070356f);
-            hh h16 = new hh(47.48895f, 19.070614f);
-            hh h17 = new hh(47.48931f, 19.07139f);
-            hh h18 = new hh(47.490704f, 19.070871f);
-            hh h19 = new hh(47.49195f, 19.070892f);
-            hh h20 = new hh(47.49309f, 19.07193f);
-            hh h21 = new hh(47.49407f, 19.070934f);
-            hh h22 = new hh(47.4956f, 19.070679f);
-            hh h23 = new hh(47.4963f, 19.06961f);
-            hh h24 = new hh(47.498344f, 19.070099f);
-            hh h25 = new hh(47.499344f, 19.06954f);
-            hh h26 = new hh(47.49977f, 19.06753f);
-            hh h27 = new hh(47.501316f, 19.067823f);
-            hh h28 = new hh(47.50243f, 19.066729f);
-            hh h29 = new hh(47.50234f, 19.06343f);
-            hh h30 = new hh(47.503895f, 19.065056f);
-            hh h31 = new hh(47.504635f, 19.064241f);
-            hh h32 = new hh(47.50552f, 19.06369f);
-            hh h33 = new hh(47.50643f, 19.061687f);
-            hh h34 = new hh(47.507927f, 19.059563f);
-            hh h35 = new hh(47.509144f, 19.05776f);
-            hh h36 = new hh(47.50994f, 19.05664f);
-            hh h37 = new hh(47.5112f, 19.05362f);
-            hh h38 = new hh(47.512115f, 19.051151f);
-            hh h39 = new hh(47.512825f, 19.049091f);
-            hh h40 = new hh(47.51338f, 19.04683f);
-            hh h41 = new hh(47.513996f, 19.045572f);
-            hh h42 = new hh(47.514824f, 19.043255f);
-            hh h43 = new hh(47.51471f, 19.040422f);
-            hh h44 = new hh(47.51537f, 19.03951f);
-            hh h45 = new hh(47.51462f, 19.036774f);
-            hh h46 = new hh(47.5131f, 19.034864f);
-            hh h47 = new hh(47.51204f, 19.03303f);
-            hh h48 = new hh(47.510677f, 19.031046f);
-            hh h49 = new hh(47.509724f, 19.028814f);
-            hh h50 = new hh(47.50785f, 19.02678f);
-            hh h51 = new hh(47.507824f, 19.02624f);
-            hh h52 = new hh(47.50694f, 19.0248f);
+            List<RoutePoint> h1 = new List<RoutePoint>();
+            RoutePoint h2 = new RoutePoint(47.47723f, 19.04717f);
+            RoutePoint h3 = new RoutePoint(47.47668f, 19.05098f);
+            RoutePoint h4 = new RoutePoint(47.47583f, 19.05409f);
+            RoutePoint h5 = new RoutePoint(47.476116f, 19.05761f);
+            RoutePoint h6 = new RoutePoint(47.47694f, 19.05961f);
+            RoutePoint h7 = new RoutePoint(47.47838f, 19.062374f);
+            RoutePoint h8 = new RoutePoint(47.479492f, 19.064585f);
+            RoutePoint h9 = new RoutePoint(47.48035f, 19.06702f);
+            RoutePoint h10 = new RoutePoint(47.48132f, 19.067802f);
+            RoutePoint h11 = new RoutePoint(47.482117f, 19.068466f);
+            RoutePoint h12 = new RoutePoint(47.48254f, 19.06879f);
+            RoutePoint h13 = new RoutePoint(47.483932f, 19.069197f);
+            RoutePoint h14 = new RoutePoint(47.48579f, 19.07015f);
+            RoutePoint h15 = new RoutePoint(47.487354f, 19.070356f);
+            RoutePoint h16 = new RoutePoint(47.48895f, 19.070614f);
+            RoutePoint h17 = new RoutePoint(47.48931f, 19.07139f);
+            RoutePoint h18 = new RoutePoint(47.490704f, 19.070871f);
+            RoutePoint h19 = new RoutePoint(47.49195f, 19.070892f);
+            RoutePoint h20 = new RoutePoint(47.49309f, 19.07193f);
+            RoutePoint h21 = new RoutePoint(47.49407f, 19.070934f);
+            RoutePoint h22 = new RoutePoint(47.4956f, 19.070679f);
+            RoutePoint h23 = new RoutePoint(47.4963f, 19.06961f);
+            RoutePoint h24 = new RoutePoint(47.498344f, 19.070099f);
+            RoutePoint h25 = new RoutePoint(47.499344f, 19.06954f);
+            RoutePoint h26 = new RoutePoint(47.49977f, 19.06753f);
+            RoutePoint h27 = new RoutePoint(47.501316f, 19.067823f);
+            RoutePoint h28 = new RoutePoint(47.50243f, 19.066729f);
+            RoutePoint h29 = new RoutePoint(47.50234f, 19.06343f);
+            RoutePoint h30 = new RoutePoint(47.503895f, 19.065056f);
+            RoutePoint h31 = new RoutePoint(47.504635f, 19.064241f);
+            RoutePoint h32 = new RoutePoint(47.50552f, 19.06369f);
+            RoutePoint h33 = new RoutePoint(47.50643f, 19.061687f);
+            RoutePoint h34 = new RoutePoint(47.507927f, 19.059563f);
+            RoutePoint h35 = new RoutePoint(47.509144f, 19.05776f);
+            RoutePoint h36 = new RoutePoint(47.50994f, 19.05664f);
+            RoutePoint h37 = new RoutePoint(47.5112f, 19.05362f);
+            RoutePoint h38 = new RoutePoint(47.512115f, 19.051151f);
+            RoutePoint h39 = new RoutePoint(47.512825f, 19.049091f);
+            RoutePoint h40 = new RoutePoint(47.51338f, 19.04683f);
+            RoutePoint h41 = new RoutePoint(47.513996f, 19.045572f);
+            RoutePoint h42 = new RoutePoint(47.514824f, 19.043255f);
+            RoutePoint h43 = new RoutePoint(47.51471f, 19.040422f);
+            RoutePoint h44 = new RoutePoint(47.51537f, 19.03951f);
+            RoutePoint h45 = new RoutePoint(47.51462f, 19.036774f);
+            RoutePoint h46 = new RoutePoint(47.5131f, 19.034864f);
+            RoutePoint h47 = new RoutePoint(47.51204f, 19.03303f);
+            RoutePoint h48 = new RoutePoint(47.510677f, 19.031046f);
+            RoutePoint h49 = new RoutePoint(47.509724f, 19.028814f);
+            RoutePoint h50 = new RoutePoint(47.50785f, 19.02678f);
+            RoutePoint h51 = new RoutePoint(47.507824f, 19.02624f);
+            RoutePoint h52 = new RoutePoint(47.50694f, 19.0248f);
 
             h1.Add(h2);
             h1.Add(h3);
@@ -259,14 +259,14 @@ namespace PPTWCF
             // One ID is obtained per vehicle before any position is sent, and every later report
             // reuses it.
             String ID = s.GetID(41.47723f, 16.04717f);
-            List<hh> list = this.getList();
+            List<RoutePoint> list = this.getList();
             // Next(2) returns 0 or 1, so about half the vehicles also run the route back.
             int x = r.Next(2);
             if(x == 1)
             {
                 // list1 is the same list object as list, so the reversed points are appended to
                 // the forward route rather than replacing it.
-                List<hh> list1 = list;
+                List<RoutePoint> list1 = list;
                 // The bound list.Count is read once, before any append, so only the original
                 // points are copied. The 51 forward points become 102, ending back at the start.
                 for (int i =list.Count; i>0; i--)
@@ -278,7 +278,7 @@ namespace PPTWCF
                 list = list1;
             }
             // Positions are sent in list order, so the order of the points is the order of travel.
-            foreach (hh h in list)
+            foreach (RoutePoint h in list)
             {
                 s.InsertNewPosition(6, ID,h.Lat, h.Lon);
                 // Next(4000) yields 0 to 3999, so with the added 2000 each pause lasts 2000 to
@@ -291,7 +291,7 @@ namespace PPTWCF
         /// <summary>
         /// Holds one route point as latitude and longitude in degrees.
         /// </summary>
-        private class hh
+        private class RoutePoint
         {
             public float Lat
             {
@@ -303,7 +303,7 @@ namespace PPTWCF
                 get;
                 set;
             }
-            public hh(float lat,float lon)
+            public RoutePoint(float lat,float lon)
             {
                 this.Lat = lat;
                 this.Lon = lon;
