@@ -37,27 +37,22 @@ namespace SolmeTia.Controllers
 
         public ActionResult ListStations(int? id) {
 
-            StationListItem[] lines = null;
+            StationListItem[] stations = null;
 
             InfoServiceClient client = new InfoServiceClient();
 
             //if this method was called using the actionlink with the integer as a last part of URL we get into if
             if (id != null)
             {
-                lines = client.ListStations(id.Value, "V");
+                stations = client.ListStations(id.Value, "V");
 
-            }
-            else
-            {
-                lines = null;
             }
 
 
             ViewData["VID"] = id;
-            InfoServiceClient client1 = new InfoServiceClient();
-            ViewData["lines"] = new SelectList(client1.GetLinesWithType());
+            ViewData["lines"] = new SelectList(client.GetLinesWithType());
 
-            return View(lines);
+            return View(stations);
         }
 
         [HttpPost]
@@ -98,7 +93,7 @@ namespace SolmeTia.Controllers
         {
             try
             {
-                MembershipUser newUser = Membership.CreateUser(UserName, Password, Email);
+                Membership.CreateUser(UserName, Password, Email);
                 ViewData["msg"] = "You are registered, please log in";
                 return View("SignIn");
             }
@@ -141,9 +136,9 @@ namespace SolmeTia.Controllers
                     string strKey = key.ToString();
                     if (strKey.StartsWith("input"))
                     {
-                        string latitude = Request.Form["latitude" + stationNumber.ToString()].ToString();
+                        string latitude = Request.Form["latitude" + stationNumber.ToString()];
                         latitude = latitude.Replace('.', ',');
-                        string longitude = Request.Form["longitude" + stationNumber.ToString()].ToString();
+                        string longitude = Request.Form["longitude" + stationNumber.ToString()];
                         longitude = longitude.Replace('.', ',');
 
                         stations.Add(new StationListItem()
@@ -158,9 +153,9 @@ namespace SolmeTia.Controllers
                 }
 
                 int lineNumber = Convert.ToInt32(Request.Form["LineNumber"]);
-                string forwardRes = Request.Form["CategoryId"];
+                string vType = Request.Form["CategoryId"];
 
-                client.addNewLine(stations.ToArray(), lineNumber, forwardRes);
+                client.addNewLine(stations.ToArray(), lineNumber, vType);
                 ViewData["AddLineMsg"] = "Line saved!";
 
                 return View("AddNewLine");
