@@ -134,11 +134,7 @@ namespace PPTWCF
                                          where item.number == Vname
                                          select item;
 
-            int? id = result.Select(item => (int?)item.id).FirstOrDefault();
-
-            if (id != null) return id;
-
-            return null;
+            return result.Select(item => (int?)item.id).FirstOrDefault();
         }
 
 
@@ -245,11 +241,7 @@ namespace PPTWCF
 
         protected float GetEucledianDistance(float pos1lon, float pos1lat, float pos2lon, float pos2lat)
         {
-            float dist = -1;
-
-            dist = (float)Math.Sqrt(Math.Pow((pos2lat - pos1lat), 2) + Math.Pow((pos2lon - pos1lon), 2));
-
-            return dist;
+            return (float)Math.Sqrt(Math.Pow((pos2lat - pos1lat), 2) + Math.Pow((pos2lon - pos1lon), 2));
         }
 
 
@@ -270,7 +262,6 @@ namespace PPTWCF
         public void updateTimeFromTheLastStationColumn(float NewLatitude, float NewLongitude, DateTime insertTime, string guid, int vNumber)
         {
 
-            string Fname = "";
             //we need the stations
             var stations = (from item in ents.Stations select item).ToList();
             IEnumerable<Station> stats = stations.Where(item => isInThatPosition(item.latitude, item.longitude, NewLatitude, NewLongitude));
@@ -312,8 +303,6 @@ namespace PPTWCF
                 var trav = (from item in ents.Travels select item).ToList();
                 Travel ActStationInTravel = trav.Where(item => item.stationId == actStation.id && item.vehicleId == GetIDOfVehicle(vNumber)).First();
                 Travel LastStationinTravel = trav.Where(item => item.stationId == lastStation.id && item.vehicleId == GetIDOfVehicle(vNumber)).First();
-
-                Fname = ActStationInTravel.Stationnumber + " " + LastStationinTravel.Stationnumber;
 
                 if (ActStationInTravel.Stationnumber > LastStationinTravel.Stationnumber)
                 {
